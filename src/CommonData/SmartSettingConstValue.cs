@@ -1,8 +1,6 @@
 using Common.SmartSetting.Enum;
 using Common.SmartSetting.Interface;
 using Nova.DMLayer.Common;
-using Nova.DMLayer.Object.CommonObject;
-using Nova.DMLayer.Object.Define;
 
 namespace Common.SmartSetting.CommonData
 {
