@@ -55,7 +55,8 @@ namespace Common.SmartSetting.Tests
             Assert.Same(targetRows, target.RowsCtrlByDataGroup);
             Assert.Same(targetStarts, target.StartPositionOfDataGroup);
 
-            Assert.Same(source.DataGroupSequence, target.DataGroupSequence);
+            Assert.Equal(source.DataGroupSequence, target.DataGroupSequence);
+            Assert.NotSame(source.DataGroupSequence, target.DataGroupSequence);
             Assert.Equal(source.PointTable, target.PointTable);
             Assert.NotSame(source.PointTable, target.PointTable);
         }
@@ -87,6 +88,9 @@ namespace Common.SmartSetting.Tests
             Assert.Equal(new byte[8] { 0, 16, 0, 0, 0, 0, 0, 0 }, clone.StartPositionOfDataGroup);
             Assert.Equal(source.PointTable, clone.PointTable);
             Assert.NotSame(source.PointTable, clone.PointTable);
+
+            clone.DataGroupSequence[0] = 7;
+            Assert.Equal(1, source.DataGroupSequence[0]);
         }
 
         [Fact]

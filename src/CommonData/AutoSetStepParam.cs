@@ -47,14 +47,12 @@ namespace Common.SmartSetting.CommonData
             result.OneScanLightLines = OneScanLightLines;
             result.IsRowLight = IsRowLight;
             result.LightRowsOrColum = LightRowsOrColum;
-            // Assigning the array shares it, so later edits to DataGroupSequence show in both
-            // objects.
-            result.DataGroupSequence = DataGroupSequence;
+            result.DataGroupSequence = (byte[])DataGroupSequence?.Clone();
             result.ChipNumPerColor = ChipNumPerColor;
             result.EnterRepeatTimes = EnterRepeatTimes;
             result.TotalPointInTable = TotalPointInTable;
             result.IsPWMChip = IsPWMChip;
-            // PointTable is the only array duplicated. A null or empty source table leaves the
+            // PointTable is duplicated too. A null or empty source table leaves the
             // target's table as it was, which for Clone is a fresh 256-byte table of zeros.
             if (PointTable?.Length > 0)
             {
