@@ -25,39 +25,38 @@ namespace Common.SmartSetting.CommonData
             {
                 return false;
             }
-            AutoSetStepParam result = obj;
-            result.Author = Author;
-            result.Description = Description;
-            result.ChipType = ChipType;
-            result.DriverTypePro = DriverTypePro;
-            result.DecodeType = DecodeType;
-            result.DecodeTypePro = DecodeTypePro;
-            result.DataDirectionType = DataDirectionType;
-            result.ConcurrentRGBCode = ConcurrentRGBCode;
-            result.DataGroup = DataGroup;
-            result.SerialColorNum = SerialColorNum;
-            result.SerialDotsNumPerColor = SerialDotsNumPerColor;
-            result.Tbs5312ScanNum = Tbs5312ScanNum;
-            result.SerialRGBCode = SerialRGBCode;
-            result.ScrDriveType = ScrDriveType;
-            result.ScanType = ScanType;
-            result.PixRowsInMod = PixRowsInMod;
-            result.PixColsInMod = PixColsInMod;
-            result.OEPolarityType = OEPolarityType;
-            result.OneScanLightLines = OneScanLightLines;
-            result.IsRowLight = IsRowLight;
-            result.LightRowsOrColum = LightRowsOrColum;
-            result.DataGroupSequence = (byte[])DataGroupSequence?.Clone();
-            result.ChipNumPerColor = ChipNumPerColor;
-            result.EnterRepeatTimes = EnterRepeatTimes;
-            result.TotalPointInTable = TotalPointInTable;
-            result.IsPWMChip = IsPWMChip;
+            obj.Author = Author;
+            obj.Description = Description;
+            obj.ChipType = ChipType;
+            obj.DriverTypePro = DriverTypePro;
+            obj.DecodeType = DecodeType;
+            obj.DecodeTypePro = DecodeTypePro;
+            obj.DataDirectionType = DataDirectionType;
+            obj.ConcurrentRGBCode = ConcurrentRGBCode;
+            obj.DataGroup = DataGroup;
+            obj.SerialColorNum = SerialColorNum;
+            obj.SerialDotsNumPerColor = SerialDotsNumPerColor;
+            obj.Tbs5312ScanNum = Tbs5312ScanNum;
+            obj.SerialRGBCode = SerialRGBCode;
+            obj.ScrDriveType = ScrDriveType;
+            obj.ScanType = ScanType;
+            obj.PixRowsInMod = PixRowsInMod;
+            obj.PixColsInMod = PixColsInMod;
+            obj.OEPolarityType = OEPolarityType;
+            obj.OneScanLightLines = OneScanLightLines;
+            obj.IsRowLight = IsRowLight;
+            obj.LightRowsOrColum = LightRowsOrColum;
+            obj.DataGroupSequence = (byte[])DataGroupSequence?.Clone();
+            obj.ChipNumPerColor = ChipNumPerColor;
+            obj.EnterRepeatTimes = EnterRepeatTimes;
+            obj.TotalPointInTable = TotalPointInTable;
+            obj.IsPWMChip = IsPWMChip;
             // PointTable is duplicated too. A null or empty source table leaves the
             // target's table as it was, which for Clone is a fresh 256-byte table of zeros.
             if (PointTable?.Length > 0)
             {
-                result.PointTable = new byte[PointTable.Length];
-                Array.Copy(PointTable, result.PointTable, PointTable.Length);
+                obj.PointTable = new byte[PointTable.Length];
+                Array.Copy(PointTable, obj.PointTable, PointTable.Length);
             }
             return true;
         }
